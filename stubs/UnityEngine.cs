@@ -1,7 +1,10 @@
 // Stand-in for the Unity engine: only what src/ uses.
 namespace UnityEngine
 {
-	public enum RuntimePlatform { LinuxPlayer, IPhonePlayer }
+	public enum RuntimePlatform
+	{
+		LinuxPlayer, IPhonePlayer
+	}
 
 	public static class Application
 	{
